@@ -1,0 +1,53 @@
+using System;
+using System.Drawing;
+using System.IO;
+using puzzle;
+using Xunit;
+
+namespace PairMEM.Tests
+{
+    public class DesenTests
+    {
+        [Fact]
+        public void DrawStones_lays_out_Resim_that_draw_their_stone_picture()
+        {
+            // Under Mono the fixed Windows path is one file name of that literal text in the
+            // working directory.
+            string images = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images");
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            string old = Directory.GetCurrentDirectory();
+            Directory.CreateDirectory(dir);
+            Directory.SetCurrentDirectory(dir);
+            // Saved through GDI+, which takes the name as it is, as the Bitmap constructor does.
+            foreach (string f in Directory.GetFiles(images))
+                using (Bitmap picture = new Bitmap(f))
+                    picture.Save("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\" + Path.GetFileName(f));
+            try
+            {
+                Desen desen = new Desen();
+                desen.DrawStones(3);
+
+                Assert.Equal(4, desen.Stones.Count);
+                for (int i = 0; i < 4; i++)
+                    Assert.Equal(new Point(75, i % 2 == 0 ? 100 : 150), ((Resim)desen.Stones[i]).Position);
+
+                Resim stone3 = (Resim)desen.Stones[1];
+                Rectangle frame = stone3.GetFrame();
+                using (Bitmap picture = new Bitmap(Path.Combine(images, "stone3.png")))
+                using (Bitmap canvas = new Bitmap(200, 200))
+                {
+                    using (Graphics g = Graphics.FromImage(canvas))
+                        stone3.Draw(g);
+                    Assert.Equal(picture.Size, frame.Size);
+                    Assert.Equal(picture.GetPixel(0, 0).ToArgb(), canvas.GetPixel(frame.Right - 1, frame.Bottom - 1).ToArgb());
+                    Assert.Equal(0, canvas.GetPixel(frame.Right, frame.Bottom).ToArgb());
+                }
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(old);
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
