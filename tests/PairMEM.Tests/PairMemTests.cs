@@ -95,10 +95,7 @@ namespace PairMEM.Tests
             int score = 600 - 10 - w.seconds;
             Assert.True(w.skor.Visible);
             Assert.Equal(score, w.skor.CurrentLevel1Score);
-            scoreboard saved = new scoreboard();
-            saved.DATAFILE = datafile;
-            saved.read_scores("letter");
-            Assert.Equal(score, saved.CurrentLevel1Score);
+            Assert.Equal(score, ScoreboardTests.Reread(datafile, "letter").CurrentLevel1Score);
         }
 
         [Fact]
@@ -204,15 +201,11 @@ namespace PairMEM.Tests
 
             Answer("DELETE STATISTICS", DialogResult.No);
             delete.PerformClick();
-            scoreboard saved = new scoreboard();
-            saved.DATAFILE = datafile;
-            saved.read_scores("letter");
-            Assert.Equal(500, saved.CurrentLevel1Score);
+            Assert.Equal(500, ScoreboardTests.Reread(datafile, "letter").CurrentLevel1Score);
 
             Answer("DELETE STATISTICS", DialogResult.Yes);
             delete.PerformClick();
-            saved.read_scores("letter");
-            Assert.Equal(0, saved.CurrentLevel1Score);
+            Assert.Equal(0, ScoreboardTests.Reread(datafile, "letter").CurrentLevel1Score);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace PairMEM.Tests
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dat");
         }
 
-        static scoreboard Reread(string datafile, string deck)
+        internal static scoreboard Reread(string datafile, string deck)
         {
             scoreboard board = new scoreboard();
             board.DATAFILE = datafile;
