@@ -216,6 +216,8 @@ namespace puzzle
         private void optionsMenuItem_Click(object sender, EventArgs e)
         {
             ayarlar.ShowDialog();
+            // SAVE ends the dialog by hiding it, with no DialogResult, and then Mono leaves this window disabled.
+            Enabled = true;
         }
 
         private void deleteMenuItem_Click(object sender, EventArgs e)

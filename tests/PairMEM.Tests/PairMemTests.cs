@@ -49,6 +49,7 @@ namespace PairMEM.Tests
 
         /// <summary>
         /// Answers the next message box with this caption from a timer tick, so no test waits on it.
+        /// Only a modal form is a message box: the main window has the caption "Memory Game" too.
         /// </summary>
         static void Answer(string caption, DialogResult answer)
         {
@@ -57,7 +58,7 @@ namespace PairMEM.Tests
             timer.Tick += (sender, e) =>
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f.Text == caption)
+                    if (f.Modal && f.Text == caption)
                     {
                         timer.Dispose();
                         f.DialogResult = answer;
@@ -164,11 +165,24 @@ namespace PairMEM.Tests
             try
             {
                 Window w = Game(3);
-                foreach (string radio in new[] { "radioBTchild", "radioBTnumber", "radioBTback3", "radioBToff" })
-                    ((RadioButton)w.ayarlar.Controls.Find(radio, true)[0]).Checked = true;
-                w.ayarlar.Show();
-                Answer("Memory Game", DialogResult.OK);
-                ((Button)w.ayarlar.Controls.Find("button2", true)[0]).PerformClick();
+                w.Show();
+                // As a player does: OPTIONS, pick the options, SAVE, OK on the message box.
+                Timer save = new Timer();
+                save.Interval = 100;
+                save.Tick += (sender, e) =>
+                {
+                    if (!w.ayarlar.Visible)
+                        return;
+                    save.Dispose();
+                    foreach (string radio in new[] { "radioBTchild", "radioBTnumber", "radioBTback3", "radioBToff" })
+                        ((RadioButton)w.ayarlar.Controls.Find(radio, true)[0]).Checked = true;
+                    Answer("Memory Game", DialogResult.OK);
+                    ((Button)w.ayarlar.Controls.Find("button2", true)[0]).PerformClick();
+                };
+                save.Start();
+                w.MainMenuStrip.Items["optionsMenuItem"].PerformClick();
+                Assert.False(w.ayarlar.Visible);
+                Assert.True(w.Enabled);
                 Assert.Equal(3, w.LEVEL);
                 w.MainMenuStrip.Items["newGameMenuItem"].PerformClick();
 
