@@ -49,9 +49,17 @@ namespace PairMEM.Tests
 
         /// <summary>
         /// Answers the next message box with this caption from a timer tick, so no test waits on it.
-        /// Only a modal form is a message box: the main window has the caption "Memory Game" too.
         /// </summary>
         static void Answer(string caption, DialogResult answer)
+        {
+            Answer(caption, f => f.DialogResult = answer);
+        }
+
+        /// <summary>
+        /// Acts on the next dialog with this caption from a timer tick. Only a modal form is a
+        /// dialog: the main window has the caption "Memory Game" too.
+        /// </summary>
+        static void Answer(string caption, Action<Form> act)
         {
             Timer timer = new Timer();
             timer.Interval = 100;
@@ -61,7 +69,7 @@ namespace PairMEM.Tests
                     if (f.Modal && f.Text == caption)
                     {
                         timer.Dispose();
-                        f.DialogResult = answer;
+                        act(f);
                         return;
                     }
             };
@@ -167,19 +175,13 @@ namespace PairMEM.Tests
                 Window w = Game(3);
                 w.Show();
                 // As a player does: OPTIONS, pick the options, SAVE, OK on the message box.
-                Timer save = new Timer();
-                save.Interval = 100;
-                save.Tick += (sender, e) =>
+                Answer("OPTIONS", options =>
                 {
-                    if (!w.ayarlar.Visible)
-                        return;
-                    save.Dispose();
                     foreach (string radio in new[] { "radioBTchild", "radioBTnumber", "radioBTback3", "radioBToff" })
-                        ((RadioButton)w.ayarlar.Controls.Find(radio, true)[0]).Checked = true;
+                        ((RadioButton)options.Controls.Find(radio, true)[0]).Checked = true;
                     Answer("Memory Game", DialogResult.OK);
-                    ((Button)w.ayarlar.Controls.Find("button2", true)[0]).PerformClick();
-                };
-                save.Start();
+                    ((Button)options.Controls.Find("button2", true)[0]).PerformClick();
+                });
                 w.MainMenuStrip.Items["optionsMenuItem"].PerformClick();
                 Assert.False(w.ayarlar.Visible);
                 Assert.True(w.Enabled);
