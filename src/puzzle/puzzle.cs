@@ -696,12 +696,14 @@ public class Resim
 		{
 			Position.X = 0;
 			Position.Y = 0;
-			// With t = 1, Draw uses ResimImg1, which only the three-argument constructor loads, so
-			// such an instance can draw only after one of those exists.
+			// With t = 1, Draw uses ResimImg1; until a three-argument constructor loads it, it is
+			// the picture loaded here.
 			t = 1;
 			
 			if (ResimImg == null)
 				ResimImg = new System.Drawing.Bitmap("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\stone3.png");
+			if (ResimImg1 == null)
+				ResimImg1 = ResimImg;
 		}
 
 	/// <summary>
@@ -713,14 +715,21 @@ public class Resim
 			Position.Y = y;
 			t = tip;
 
-			// All seven bitmaps are reloaded on every call and replace the shared ones, so every
-			// existing instance then draws the newest copies.
+			// All seven bitmaps are reloaded on every call and replace the shared ones, each
+			// disposed just before, so every existing instance then draws the newest copies.
+			ResimImg1?.Dispose();
 			ResimImg1 = new System.Drawing.Bitmap("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\stone1.png");
+			ResimImg2?.Dispose();
 			ResimImg2 = new System.Drawing.Bitmap("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\stone2.png");
+			ResimImg3?.Dispose();
 			ResimImg3 = new System.Drawing.Bitmap("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\stone3.png");
+			ResimImg4?.Dispose();
 			ResimImg4 = new System.Drawing.Bitmap("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\stone4.png");
+			ResimImg5?.Dispose();
 			ResimImg5 = new System.Drawing.Bitmap("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\stone5.png");
+			ResimImg6?.Dispose();
 			ResimImg6 = new System.Drawing.Bitmap("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\stone6.png");
+			ResimImg7?.Dispose();
 			ResimImg7 = new System.Drawing.Bitmap("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\stone7.png");
 		}
 

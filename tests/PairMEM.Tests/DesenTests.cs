@@ -24,6 +24,17 @@ namespace PairMEM.Tests
                     picture.Save("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\" + Path.GetFileName(f));
             try
             {
+                // Before any three-argument Resim exists, a default one draws the stone3 picture
+                // that its constructor loads.
+                Resim first = new Resim();
+                using (Bitmap canvas = new Bitmap(200, 200))
+                {
+                    using (Graphics g = Graphics.FromImage(canvas))
+                        first.Draw(g);
+                    Assert.Equal(new Rectangle(0, 0, 20, 20), first.GetFrame());
+                    Assert.Equal(Color.Blue.ToArgb(), canvas.GetPixel(19, 19).ToArgb());
+                }
+
                 Desen desen = new Desen();
                 desen.DrawStones(3);
 
