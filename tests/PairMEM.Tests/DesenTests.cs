@@ -8,6 +8,23 @@ namespace PairMEM.Tests
 {
     public class DesenTests
     {
+        /// <summary>
+        /// The stone's frame is the picture's size at its position, and it draws the picture there.
+        /// </summary>
+        static void AssertDraws(Resim stone, string file)
+        {
+            Rectangle frame = stone.GetFrame();
+            using (Bitmap picture = new Bitmap(file))
+            using (Bitmap canvas = new Bitmap(200, 200))
+            {
+                using (Graphics g = Graphics.FromImage(canvas))
+                    stone.Draw(g);
+                Assert.Equal(new Rectangle(stone.Position, picture.Size), frame);
+                Assert.Equal(picture.GetPixel(0, 0).ToArgb(), canvas.GetPixel(frame.Right - 1, frame.Bottom - 1).ToArgb());
+                Assert.Equal(0, canvas.GetPixel(frame.Right, frame.Bottom).ToArgb());
+            }
+        }
+
         [Fact]
         public void DrawStones_lays_out_Resim_that_draw_their_stone_picture()
         {
@@ -26,14 +43,7 @@ namespace PairMEM.Tests
             {
                 // Before any three-argument Resim exists, a default one draws the stone3 picture
                 // that its constructor loads.
-                Resim first = new Resim();
-                using (Bitmap canvas = new Bitmap(200, 200))
-                {
-                    using (Graphics g = Graphics.FromImage(canvas))
-                        first.Draw(g);
-                    Assert.Equal(new Rectangle(0, 0, 20, 20), first.GetFrame());
-                    Assert.Equal(Color.Blue.ToArgb(), canvas.GetPixel(19, 19).ToArgb());
-                }
+                AssertDraws(new Resim(), Path.Combine(images, "stone3.png"));
 
                 Desen desen = new Desen();
                 desen.DrawStones(3);
@@ -41,18 +51,7 @@ namespace PairMEM.Tests
                 Assert.Equal(4, desen.Stones.Count);
                 for (int i = 0; i < 4; i++)
                     Assert.Equal(new Point(75, i % 2 == 0 ? 100 : 150), ((Resim)desen.Stones[i]).Position);
-
-                Resim stone3 = (Resim)desen.Stones[1];
-                Rectangle frame = stone3.GetFrame();
-                using (Bitmap picture = new Bitmap(Path.Combine(images, "stone3.png")))
-                using (Bitmap canvas = new Bitmap(200, 200))
-                {
-                    using (Graphics g = Graphics.FromImage(canvas))
-                        stone3.Draw(g);
-                    Assert.Equal(picture.Size, frame.Size);
-                    Assert.Equal(picture.GetPixel(0, 0).ToArgb(), canvas.GetPixel(frame.Right - 1, frame.Bottom - 1).ToArgb());
-                    Assert.Equal(0, canvas.GetPixel(frame.Right, frame.Bottom).ToArgb());
-                }
+                AssertDraws((Resim)desen.Stones[1], Path.Combine(images, "stone3.png"));
             }
             finally
             {
