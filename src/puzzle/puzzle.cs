@@ -45,7 +45,7 @@ namespace puzzle
 			string dokuz = PREFIX + DESTE + "9.png";
 			string on = PREFIX + DESTE + "10.png";
 			string onbir = PREFIX + DESTE + "11.png";
-			string onuc = PREFIX + DESTE + "12.png";
+			string oniki = PREFIX + DESTE + "12.png";
 			int i;
 
 			//LEVE:1
@@ -276,14 +276,13 @@ namespace puzzle
 					}
 	                if (i == 22)
 					{
-		                // The twelfth image is held in the variable onuc, built from "12.png".
-		                img_name = onuc;
+		                img_name = oniki;
 				        x = 520;
 	                 	y = 515;
 					}
 	                if (i == 23)
 					{
-		                img_name = onuc;
+		                img_name = oniki;
 				        x = 630;
 	                 	y = 515;
 					}
