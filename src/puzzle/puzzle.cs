@@ -621,10 +621,8 @@ namespace puzzle
 			// A new Random seeded from the clock is made on every call, so two calls made very
 			// close together can give the same order.
 			Random rnd = new Random();
-            PuzzleStone s1 = new PuzzleStone();
-            PuzzleStone s2 = new PuzzleStone();
-            PuzzleStone s3 = new PuzzleStone();
-            string tmp, tmp2, tmp3;
+            PuzzleStone s1, s2;
+            string tmp, tmp2;
          
         	// An empty list skips the loop, and a single stone is exchanged only with itself.
         	for (int t = 0; t < dizi.Count; t++)
@@ -639,26 +637,17 @@ namespace puzzle
         	tmp2 = s2.img_name;
 
 
-        	// The object at t is kept before that slot is overwritten, so it can be put into slot
-        	// r afterwards.
-        	object v = dizi[t];
-        	s3 = (PuzzleStone)dizi[t];
-        	tmp3 = s3.img_name;
-         
-
         	// Along with exchanging the two list slots, the two stones also exchange img_name,
         	// while whatever else a PuzzleStone holds stays with its object.
         	dizi[t] = dizi[r];
-        	tmp = tmp2;
         	// s1 and s2 still refer to the objects taken before the slots were exchanged, so each
         	// gets the other's old image name.
-        	s1.img_name = tmp;
+        	s1.img_name = tmp2;
         
-        	dizi[r] = v;
-        	tmp2 = tmp3;
+        	dizi[r] = s1;
         	// When r equals t, s1 and s2 are the same object, and its name is set back to its own
         	// value.
-        	s2.img_name = tmp2;
+        	s2.img_name = tmp;
          
         	}
 
