@@ -727,8 +727,7 @@ public class Resim
 	/// </summary>
 	public Rectangle GetFrame()
 	{
-		Rectangle rect = new Rectangle(Position.X, Position.Y, ResimImg1.Width, ResimImg1.Height);
-		return rect;
+		return new Rectangle(Position.X, Position.Y, ResimImg1.Width, ResimImg1.Height);
 	}
 
 	public void Draw(Graphics g)
