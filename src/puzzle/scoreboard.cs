@@ -774,19 +774,19 @@ namespace puzzle
 			this.lblCS.Text = this.CurrentLevel1Score.ToString();
 			span = new TimeSpan(0, 0, 0, this.CurrentLevel1Time, 0);
 			this.lblCT.Text = span.Minutes.ToString().PadLeft(2, '0') + ":" + span.Seconds.ToString().PadLeft(2, '0');
-			this.lblCD.Text = this.CurrentLevel1Day.ToString();
+			this.lblCD.Text = this.CurrentLevel1Day;
 			this.lblES.Text = this.CurrentLevel2Score.ToString();
 			span = new TimeSpan(0, 0, 0, this.CurrentLevel2Time, 0);
 			this.lblET.Text = span.Minutes.ToString().PadLeft(2, '0') + ":" + span.Seconds.ToString().PadLeft(2, '0');
-			this.lblED.Text = this.CurrentLevel2Day.ToString();
+			this.lblED.Text = this.CurrentLevel2Day;
 			this.lblMS.Text = this.CurrentLevel3Score.ToString();
 			span = new TimeSpan(0, 0, 0, this.CurrentLevel3Time, 0);
 			this.lblMT.Text = span.Minutes.ToString().PadLeft(2, '0') + ":" + span.Seconds.ToString().PadLeft(2, '0');
-			this.lblMD.Text = this.CurrentLevel3Day.ToString();
+			this.lblMD.Text = this.CurrentLevel3Day;
 			this.lblHS.Text = this.CurrentLevel4Score.ToString();
 			span = new TimeSpan(0, 0, 0, this.CurrentLevel4Time, 0);
 			this.lblHT.Text = span.Minutes.ToString().PadLeft(2, '0') + ":" + span.Seconds.ToString().PadLeft(2, '0');
-			this.lblHD.Text = this.CurrentLevel4Day.ToString();
+			this.lblHD.Text = this.CurrentLevel4Day;
 			// The deck image is picked from the same string keys used in the file. An unknown deck
 			// keeps whatever image was shown last.
 			if (this.what == "color")
