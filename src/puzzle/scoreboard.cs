@@ -789,19 +789,19 @@ namespace puzzle
 			this.lblHD.Text = this.CurrentLevel4Day;
 			// The deck image is picked from the same string keys used in the file. An unknown deck
 			// keeps whatever image was shown last.
-			if (this.what == "color")
+			if (this.what == this.ColorDeck)
 			{
 				this.pictureDECK.Image = mouse.Properties.Resources.color;
 			}
-			if (this.what == "number")
+			if (this.what == this.NumberDeck)
 			{
 				this.pictureDECK.Image = mouse.Properties.Resources.number;
 			}
-			if (this.what == "letter")
+			if (this.what == this.LetterDeck)
 			{
 				this.pictureDECK.Image = mouse.Properties.Resources.letter;
 			}
-			if (this.what == "shape")
+			if (this.what == this.ShapeDeck)
 			{
 				this.pictureDECK.Image = mouse.Properties.Resources.shape;
 			}
@@ -1065,7 +1065,7 @@ namespace puzzle
 			BinaryWriter binaryWriter = new BinaryWriter(new FileStream(this.DATAFILE, FileMode.Create));
 			for (int i = 1; i < 5; i++)
 			{
-				binaryWriter.Write("color");
+				binaryWriter.Write(this.ColorDeck);
 				binaryWriter.Write(i);
 				binaryWriter.Write(0);
 				binaryWriter.Write(0);
@@ -1073,7 +1073,7 @@ namespace puzzle
 			}
 			for (int i = 1; i < 5; i++)
 			{
-				binaryWriter.Write("letter");
+				binaryWriter.Write(this.LetterDeck);
 				binaryWriter.Write(i);
 				binaryWriter.Write(0);
 				binaryWriter.Write(0);
@@ -1081,7 +1081,7 @@ namespace puzzle
 			}
 			for (int i = 1; i < 5; i++)
 			{
-				binaryWriter.Write("number");
+				binaryWriter.Write(this.NumberDeck);
 				binaryWriter.Write(i);
 				binaryWriter.Write(0);
 				binaryWriter.Write(0);
@@ -1089,7 +1089,7 @@ namespace puzzle
 			}
 			for (int i = 1; i < 5; i++)
 			{
-				binaryWriter.Write("shape");
+				binaryWriter.Write(this.ShapeDeck);
 				binaryWriter.Write(i);
 				binaryWriter.Write(0);
 				binaryWriter.Write(0);
@@ -1106,82 +1106,82 @@ namespace puzzle
 		public void write_new_scores()
 		{
 			BinaryWriter binaryWriter = new BinaryWriter(new FileStream(this.DATAFILE, FileMode.Create));
-			binaryWriter.Write("color");
+			binaryWriter.Write(this.ColorDeck);
 			binaryWriter.Write(1);
 			binaryWriter.Write(this.ColorLevel1Score);
 			binaryWriter.Write(this.ColorLevel1Time);
 			binaryWriter.Write(this.ColorLevel1Day);
-			binaryWriter.Write("color");
+			binaryWriter.Write(this.ColorDeck);
 			binaryWriter.Write(2);
 			binaryWriter.Write(this.ColorLevel2Score);
 			binaryWriter.Write(this.ColorLevel2Time);
 			binaryWriter.Write(this.ColorLevel2Day);
-			binaryWriter.Write("color");
+			binaryWriter.Write(this.ColorDeck);
 			binaryWriter.Write(3);
 			binaryWriter.Write(this.ColorLevel3Score);
 			binaryWriter.Write(this.ColorLevel3Time);
 			binaryWriter.Write(this.ColorLevel3Day);
-			binaryWriter.Write("color");
+			binaryWriter.Write(this.ColorDeck);
 			binaryWriter.Write(4);
 			binaryWriter.Write(this.ColorLevel4Score);
 			binaryWriter.Write(this.ColorLevel4Time);
 			binaryWriter.Write(this.ColorLevel4Day);
-			binaryWriter.Write("letter");
+			binaryWriter.Write(this.LetterDeck);
 			binaryWriter.Write(1);
 			binaryWriter.Write(this.LetterLevel1Score);
 			binaryWriter.Write(this.LetterLevel1Time);
 			binaryWriter.Write(this.LetterLevel1Day);
-			binaryWriter.Write("letter");
+			binaryWriter.Write(this.LetterDeck);
 			binaryWriter.Write(2);
 			binaryWriter.Write(this.LetterLevel2Score);
 			binaryWriter.Write(this.LetterLevel2Time);
 			binaryWriter.Write(this.LetterLevel2Day);
-			binaryWriter.Write("letter");
+			binaryWriter.Write(this.LetterDeck);
 			binaryWriter.Write(3);
 			binaryWriter.Write(this.LetterLevel3Score);
 			binaryWriter.Write(this.LetterLevel3Time);
 			binaryWriter.Write(this.LetterLevel3Day);
-			binaryWriter.Write("letter");
+			binaryWriter.Write(this.LetterDeck);
 			binaryWriter.Write(4);
 			binaryWriter.Write(this.LetterLevel4Score);
 			binaryWriter.Write(this.LetterLevel4Time);
 			binaryWriter.Write(this.LetterLevel4Day);
-			binaryWriter.Write("number");
+			binaryWriter.Write(this.NumberDeck);
 			binaryWriter.Write(1);
 			binaryWriter.Write(this.NumberLevel1Score);
 			binaryWriter.Write(this.NumberLevel1Time);
 			binaryWriter.Write(this.NumberLevel1Day);
-			binaryWriter.Write("number");
+			binaryWriter.Write(this.NumberDeck);
 			binaryWriter.Write(2);
 			binaryWriter.Write(this.NumberLevel2Score);
 			binaryWriter.Write(this.NumberLevel2Time);
 			binaryWriter.Write(this.NumberLevel2Day);
-			binaryWriter.Write("number");
+			binaryWriter.Write(this.NumberDeck);
 			binaryWriter.Write(3);
 			binaryWriter.Write(this.NumberLevel3Score);
 			binaryWriter.Write(this.NumberLevel3Time);
 			binaryWriter.Write(this.NumberLevel3Day);
-			binaryWriter.Write("number");
+			binaryWriter.Write(this.NumberDeck);
 			binaryWriter.Write(4);
 			binaryWriter.Write(this.NumberLevel4Score);
 			binaryWriter.Write(this.NumberLevel4Time);
 			binaryWriter.Write(this.NumberLevel4Day);
-			binaryWriter.Write("shape");
+			binaryWriter.Write(this.ShapeDeck);
 			binaryWriter.Write(1);
 			binaryWriter.Write(this.ShapeLevel1Score);
 			binaryWriter.Write(this.ShapeLevel1Time);
 			binaryWriter.Write(this.ShapeLevel1Day);
-			binaryWriter.Write("shape");
+			binaryWriter.Write(this.ShapeDeck);
 			binaryWriter.Write(2);
 			binaryWriter.Write(this.ShapeLevel2Score);
 			binaryWriter.Write(this.ShapeLevel2Time);
 			binaryWriter.Write(this.ShapeLevel2Day);
-			binaryWriter.Write("shape");
+			binaryWriter.Write(this.ShapeDeck);
 			binaryWriter.Write(3);
 			binaryWriter.Write(this.ShapeLevel3Score);
 			binaryWriter.Write(this.ShapeLevel3Time);
 			binaryWriter.Write(this.ShapeLevel3Day);
-			binaryWriter.Write("shape");
+			binaryWriter.Write(this.ShapeDeck);
 			binaryWriter.Write(4);
 			binaryWriter.Write(this.ShapeLevel4Score);
 			binaryWriter.Write(this.ShapeLevel4Time);
