@@ -677,16 +677,16 @@ public class Resim
 		/// <summary>
 		/// Picks which of ResimImg1 to ResimImg7 Draw uses; values outside 1 to 7 draw nothing.
 		/// </summary>
-		private int t;
+		private int tip;
 
 		//Her yeni nesnede bir kere çağrılır, statik nesne her objede ayrı ayrı ilklenmez
 		public Resim()
 		{
 			Position.X = 0;
 			Position.Y = 0;
-			// With t = 1, Draw uses ResimImg1; until a three-argument constructor loads it, it is
+			// With tip = 1, Draw uses ResimImg1; until a three-argument constructor loads it, it is
 			// the picture loaded here.
-			t = 1;
+			tip = 1;
 			
 			if (ResimImg == null)
 				ResimImg = new System.Drawing.Bitmap("C:\\cs\\mouse\\mouseApp\\mouseApp\\images\\stone3.png");
@@ -701,7 +701,7 @@ public class Resim
 		{
 			Position.X = x;
 			Position.Y = y;
-			t = tip;
+			this.tip = tip;
 
 			// All seven bitmaps are reloaded on every call and replace the shared ones, each
 			// disposed just before, so every existing instance then draws the newest copies.
@@ -722,7 +722,7 @@ public class Resim
 		}
 
 	/// <summary>
-	/// The frame always takes the size of ResimImg1, whatever t is, so it matches the drawn image
+	/// The frame always takes the size of ResimImg1, whatever tip is, so it matches the drawn image
 	/// only when all stone images share that size.
 	/// </summary>
 	public Rectangle GetFrame()
@@ -736,42 +736,42 @@ public class Resim
 
 		// Each image is drawn at its own pixel size with no scaling, because the destination and
 		// source rectangles have the same width and height.
-		if (t == 1)
+		if (tip == 1)
 		{
 			rect = new Rectangle(Position.X, Position.Y, ResimImg1.Width, ResimImg1.Height);
 			g.DrawImage(ResimImg1, rect, 0, 0, ResimImg1.Width, ResimImg1.Height, GraphicsUnit.Pixel);
 		}
-		if (t == 2)
+		if (tip == 2)
 		{
 			rect = new Rectangle(Position.X, Position.Y, ResimImg2.Width, ResimImg2.Height);
 			src = new Rectangle(0, 0, ResimImg2.Width, ResimImg2.Height);
 			g.DrawImage(ResimImg2, rect, src, GraphicsUnit.Pixel);
 		}
-		if (t == 3)
+		if (tip == 3)
 		{
 			rect = new Rectangle(Position.X, Position.Y, ResimImg3.Width, ResimImg3.Height);
 			src = new Rectangle(0, 0, ResimImg3.Width, ResimImg3.Height);
 			g.DrawImage(ResimImg3, rect, src, GraphicsUnit.Pixel);
 		}
-		if (t == 4)
+		if (tip == 4)
 		{
 			rect = new Rectangle(Position.X, Position.Y, ResimImg4.Width, ResimImg4.Height);
 			src = new Rectangle(0, 0, ResimImg4.Width, ResimImg4.Height);
 			g.DrawImage(ResimImg4, rect, src, GraphicsUnit.Pixel);
 		}
-		if (t == 5)
+		if (tip == 5)
 		{
 			rect = new Rectangle(Position.X, Position.Y, ResimImg5.Width, ResimImg5.Height);
 			src = new Rectangle(0, 0, ResimImg5.Width, ResimImg5.Height);
 			g.DrawImage(ResimImg5, rect, src, GraphicsUnit.Pixel);
 		}
-		if (t == 6)
+		if (tip == 6)
 		{
 			rect = new Rectangle(Position.X, Position.Y, ResimImg6.Width, ResimImg6.Height);
 			src = new Rectangle(0, 0, ResimImg6.Width, ResimImg6.Height);
 			g.DrawImage(ResimImg6, rect, src, GraphicsUnit.Pixel);
 		}
-		if (t == 7)
+		if (tip == 7)
 		{
 			rect = new Rectangle(Position.X, Position.Y, ResimImg7.Width, ResimImg7.Height);
 			src = new Rectangle(0, 0, ResimImg7.Width, ResimImg7.Height);
